@@ -30,6 +30,110 @@ namespace LanroTo
     [System.Runtime.InteropServices.ComVisible(true)]
     public partial class fmMain : Form
     {
+        private RegistryKey baseRegistryKey = Registry.CurrentUser;
+        private string subKey = "SOFTWARE\\LanroTo";
+        private const string registryOptionsDownloadsSizeInMegabytes = "OptionsDownloadsSizeInMegabytes";
+        private const string registryOptionsGeneralRememberTabs = "OptionsGeneralRememberTabs";
+        private const string registryOptionsGeneralRememberTabsCurrentIndex = "OptionsGeneralRememberTabsCurrentIndex";
+        private const string registryOptionsGeneralRememberWindow = "OptionsGeneralRememberWindow";
+        private const string registryOptionsGeneralRememberWindowWidth = "OptionsGeneralRememberWindowWidth";
+        private const string registryOptionsGeneralRememberWindowHeight = "OptionsGeneralRememberWindowHeight";
+        private const string registryOptionsGeneralRememberWindowTop = "OptionsGeneralRememberWindowTop";
+        private const string registryOptionsGeneralRememberWindowLeft = "OptionsGeneralRememberWindowLeft";
+        private const string registryOptionsGeneralRememberWindowIsMaximized = "OptionsGeneralRememberWindowIsMaximized";
+        private const string registryOptionsGeneralZoom = "OptionsGeneralZoom";
+        private const string registryOptionsBookmarks = "OptionsBookmarks";
+        private const string registryOptionsTabs = "OptionsTabs";
+        private const string registryUserID = "UserID";
+
+        // The words with which the service's answers start.
+        private const string success = "success";
+        internal const string _failed = "_failed";
+
+        private const int WM_DPICHANGED = 0x02E0;
+
+        private static readonly Dictionary<eMessages, string> messageTable = new Dictionary<eMessages, string>()
+        {
+            { eMessages.feedbackSent, "Thank you: your feedback has been sent." },
+            { eMessages.helpZoom, "Zoom: the size at which every web page is shown, in percent (10 to 400). Pick a value or type one and press Enter." },
+            { eMessages.helpRememberTabs, "Remember Tabs: the open tabs, and the one selected, are opened again at the next start." },
+            { eMessages.helpRememberWindow, "Remember Window: the window opens again at the size and place it had when it was closed." },
+            { eMessages.helpFeedback, "Feedback: write to us and click Send, or Send Anonymous to leave out your user id. Append System adds a description of this computer." },
+            { eMessages.helpDownloadsFolder, "Folder: where the downloaded guides are kept. Open shows it." },
+            { eMessages.helpCacheSize, "Guides Cache Size: at each start the oldest guides are deleted until the folder holds no more than this many megabytes." },
+            { eMessages.helpClearCache, "Clear Cache: deletes every downloaded guide." },
+            { eMessages.cacheCleared, "The guides cache has been cleared." },
+            { eMessages.zoomOutOfRange, "The zoom must be a number from 10 to 400." },
+            { eMessages.bookmarkAddTitle, "Review the name and click Add to create the bookmark." },
+            { eMessages.bookmarkChangeTitle, "Change the name or URL and click Save, or Open or Remove the bookmark." },
+            { eMessages.bookmarkEmpty, "A bookmark needs a name and a URL." },
+            { eMessages.bookmarkAdded, "The bookmark has been added." },
+            { eMessages.bookmarkSaved, "The bookmark has been saved." },
+            { eMessages.bookmarkRemoved, "The bookmark has been removed." },
+            { eMessages.bookmarkOpened, "The bookmark has been opened in the current tab." }
+        };
+
+        private int userID = -1;
+        private Services services = new Services();
+        private string downloadsFolder;
+        private string optionalUpdateURL;
+        private WebClient downloadUpdateFile;
+        private string downloadUpdateFilePath;
+        private int downloadUpdatePercent;
+        private string downloadedMSIPath;
+        private System.Windows.Forms.Timer timerRefresh = new System.Windows.Forms.Timer();
+        private int zoomPercent = 100;
+
+        [DllImport("User32.dll")]
+        private static extern IntPtr MonitorFromPoint([In] System.Drawing.Point pt, [In] uint dwFlags);
+
+        [DllImport("Shcore.dll")]
+        private static extern IntPtr GetDpiForMonitor([In] IntPtr hmonitor, [In] DpiType dpiType, [Out] out uint dpiX, [Out] out uint dpiY);
+
+        public fmMain()
+        {
+            InitializeComponent();
+            tabs.SelectedPageChanged += tabs_SelectedPageChanged;
+        }
+
+        // Mono's WinForms has neither DpiChanged nor DeviceDpi (see DpiChangedEventArgs.cs).
+        public new event DpiChangedEventHandler DpiChanged;
+
+        public new int DeviceDpi
+        {
+            get
+            {
+                using (Graphics g = CreateGraphics())
+                {
+                    return (int)g.DpiX;
+                }
+            }
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            if (m.Msg == WM_DPICHANGED)
+            {
+                DpiChanged?.Invoke(this, new DpiChangedEventArgs());
+            }
+        }
+
+        private void ShowError(string message)
+        {
+            MessageBox.Show(message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        private void ShowInfo(string message)
+        {
+            MessageBox.Show(message, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private string GetMessageFromTable(eMessages message)
+        {
+            return messageTable[message];
+        }
+
         private void SetFromUIToRegistry()
         {
             RegistryKey rk = baseRegistryKey.OpenSubKey(subKey, true);
@@ -319,6 +423,31 @@ namespace LanroTo
                     }
                 }
 
+                // Tabs
+                if ((cbOptionsGeneralRememberTabs.Checked == true) && (rk.GetValue(registryOptionsTabs) != null))
+                {
+                    try
+                    {
+                        XElement tabsXML = XElement.Parse(rk.GetValue(registryOptionsTabs).ToString());
+                        foreach (XElement tab in tabsXML.Elements("Tab"))
+                        {
+                            if ((string)tab.Element("URL") != "")
+                            {
+                                AddWebTab((string)tab.Element("URL"));
+                            }
+                        }
+                        int tabIndex;
+                        if ((rk.GetValue(registryOptionsGeneralRememberTabsCurrentIndex) != null) &&
+                            int.TryParse(rk.GetValue(registryOptionsGeneralRememberTabsCurrentIndex).ToString(), out tabIndex) &&
+                            (GetTabType(tabIndex) == eTabType.web))
+                        {
+                            tabs.SelectedIndex = tabIndex;
+                        }
+                    }
+                    catch
+                    {
+                    }
+                }
             }
             catch (Exception err)
             {
@@ -846,5 +975,450 @@ namespace LanroTo
             return;
         }
 
+
+        private void fmMain_Load(object sender, EventArgs e)
+        {
+            lbOptionsGeneralCurrentVersion.Text = "Current Version: " + ConfigurationManager.AppSettings["ApplicationVersion"];
+            downloadsFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "LanroTo", "Guides");
+            Directory.CreateDirectory(downloadsFolder);
+            lbOptionsDownloadsDownloadsFolder.Text = downloadsFolder;
+            RefreshForDPI();
+        }
+
+        private void fmMain_Shown(object sender, EventArgs e)
+        {
+            ChangeApplicationTab(eApplicationTabTypes.splashscreen_1);
+            Refresh();
+            string[][] sr1 = services.RunSP("DRAREZA_GetAppVersionStatus_AN",
+                new List<Services.sParm>()
+                {
+                    new Services.sParm() {type=Services.RunSPTypes.INT32, forSP=Services.RunSPForSP.FORSP,name="APPLICATIONID",value=ConfigurationManager.AppSettings["ApplicationID"]},
+                    new Services.sParm() {type=Services.RunSPTypes.STRING, forSP=Services.RunSPForSP.FORSP,name="APPLICATIONVERSION",value=ConfigurationManager.AppSettings["ApplicationVersion"]}
+                },
+                userID, "");
+            // [state, latest version name, url, message]
+            if (sr1[0][0].StartsWith(_failed))
+            {
+                lbMessage.Text = sr1[0][0];
+                return;
+            }
+            if (sr1[0][0] == "DENIED")
+            {
+                ChangeApplicationTab(eApplicationTabTypes.versionDenied_2);
+                lbMessageResult.Text = sr1[0][3];
+                llMessage.Text = sr1[0][2];
+                llMessage.Tag = sr1[0][2];
+                return;
+            }
+            lbOptionsGeneralSystemInfo.Text = "Latest Version: " + sr1[0][1];
+            if (sr1[0][0] == "UPDATE")
+            {
+                optionalUpdateURL = sr1[0][2];
+                pnUpdate.Visible = true;
+            }
+            ChangeApplicationTab(eApplicationTabTypes.web_0);
+            pnToolbar.Enabled = true;
+            kryptonPage2.Text = "+";
+            SetFromRegistryToUI();
+            ApplyZoom(cbOptionsGeneralZoom.Text);
+            TrimDownloadsFolder();
+            if (tabs.Pages.Count == 1)
+            {
+                AddWebTab(ConfigurationManager.AppSettings["HomePageURL"]);
+            }
+        }
+
+        private void fmMain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Only the browser's window and tabs are preferences: not the splash or version-denied screen's.
+            if (pnToolbar.Enabled)
+            {
+                SetFromUIToRegistry();
+            }
+        }
+
+        private void fmMain_Leave(object sender, EventArgs e)
+        {
+            if (pnToolbar.Enabled)
+            {
+                SetFromUIToRegistry();
+            }
+        }
+
+        private void fmMain_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F5)
+            {
+                bnRefresh_Click(sender, e);
+            }
+            else if (e.Alt && e.KeyCode == Keys.Left)
+            {
+                bnBack_Click(sender, e);
+            }
+            else if (e.Alt && e.KeyCode == Keys.Right)
+            {
+                bnNext_Click(sender, e);
+            }
+        }
+
+        /////////////////////////////////////////////////////////////////////////////////////////////
+        // Tabs
+
+        private eTabType GetTabType(int index)
+        {
+            if ((index >= 0) && (index < tabs.Pages.Count) && (tabs.Pages[index].Controls.Count > 0) && (tabs.Pages[index].Controls[0] is WebView2))
+            {
+                return eTabType.web;
+            }
+            return eTabType.newTab;
+        }
+
+        private WebView2 GetCurrentWebView()
+        {
+            if (GetTabType(tabs.SelectedIndex) != eTabType.web) return null;
+            return (WebView2)tabs.SelectedPage.Controls[0];
+        }
+
+        private void AddWebTab(string url)
+        {
+            WebView2 wv = new WebView2();
+            wv.Dock = DockStyle.Fill;
+            wv.ZoomFactor = zoomPercent / 100.0;
+            wv.CoreWebView2InitializationCompleted += (s, e) => wv.CoreWebView2.DownloadStarting += WebView_DownloadStarting;
+            wv.NavigationCompleted += WebView_NavigationCompleted;
+
+            Krypton.Navigator.KryptonPage page = new Krypton.Navigator.KryptonPage();
+            page.Text = "Loading..";
+            page.Controls.Add(wv);
+            tabs.Pages.Insert(tabs.Pages.Count - 1, page);
+            tabs.SelectedPage = page;
+            wv.Source = new Uri(url);
+        }
+
+        private void WebView_NavigationCompleted(object sender, CoreWebView2NavigationCompletedEventArgs e)
+        {
+            WebView2 wv = (WebView2)sender;
+            wv.Parent.Text = wv.CoreWebView2.DocumentTitle;
+            if (wv == GetCurrentWebView())
+            {
+                ShowNavigationState();
+            }
+        }
+
+        private void WebView_DownloadStarting(object sender, CoreWebView2DownloadStartingEventArgs e)
+        {
+            e.ResultFilePath = Path.Combine(downloadsFolder, Path.GetFileName(e.ResultFilePath));
+        }
+
+        private void tabs_SelectedPageChanged(object sender, EventArgs e)
+        {
+            ShowNavigationState();
+        }
+
+        private void ShowNavigationState()
+        {
+            WebView2 wv = GetCurrentWebView();
+            tbURL.Text = (wv == null || wv.Source == null) ? "" : wv.Source.ToString();
+            bnBack.Enabled = (wv != null) && wv.CanGoBack;
+            bnNext.Enabled = (wv != null) && wv.CanGoForward;
+        }
+
+        private void tabs_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (tabs.SelectedPage == kryptonPage2)
+            {
+                AddWebTab(ConfigurationManager.AppSettings["HomePageURL"]);
+            }
+            else if ((e.Button == MouseButtons.Middle) && (GetTabType(tabs.SelectedIndex) == eTabType.web) && (tabs.Pages.Count > 2))
+            {
+                int index = tabs.SelectedIndex;
+                Control page = tabs.SelectedPage;
+                tabs.Pages.RemoveAt(index);
+                page.Dispose();
+                tabs.SelectedIndex = Math.Max(0, index - 1);
+            }
+        }
+
+        private void tabs_TabMoved(object sender, Krypton.Navigator.TabMovedEventArgs e)
+        {
+            if (tabs.Pages.IndexOf(kryptonPage2) != tabs.Pages.Count - 1)
+            {
+                tabs.Pages.Remove(kryptonPage2);
+                tabs.Pages.Add(kryptonPage2);
+            }
+        }
+
+        private void tbURL_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Enter) return;
+            e.SuppressKeyPress = true;
+            string url = tbURL.Text.Trim();
+            WebView2 wv = GetCurrentWebView();
+            if ((url == "") || (wv == null)) return;
+            if (!url.Contains("://"))
+            {
+                url = "http://" + url;
+            }
+            Uri uri;
+            if (Uri.TryCreate(url, UriKind.Absolute, out uri))
+            {
+                wv.Source = uri;
+            }
+        }
+
+        private void bnBack_Click(object sender, EventArgs e)
+        {
+            GetCurrentWebView()?.GoBack();
+        }
+
+        private void bnNext_Click(object sender, EventArgs e)
+        {
+            GetCurrentWebView()?.GoForward();
+        }
+
+        private void bnRefresh_Click(object sender, EventArgs e)
+        {
+            GetCurrentWebView()?.Reload();
+        }
+
+        /////////////////////////////////////////////////////////////////////////////////////////////
+        // Options
+
+        private void bnOptions_Click(object sender, EventArgs e)
+        {
+            pnOptions.Visible = !pnOptions.Visible;
+            spOptions.Visible = pnOptions.Visible;
+        }
+
+        private void bnOptionsHide_Click(object sender, EventArgs e)
+        {
+            pnOptions.Visible = false;
+            spOptions.Visible = false;
+        }
+
+        private bool ApplyZoom(string zoomText)
+        {
+            int zoom;
+            if (!int.TryParse(zoomText, out zoom) || (zoom < 10) || (zoom > 400)) return false;
+            zoomPercent = zoom;
+            for (int loop = 0; loop < tabs.Pages.Count; loop++)
+            {
+                if (GetTabType(loop) == eTabType.web)
+                {
+                    ((WebView2)tabs.Pages[loop].Controls[0]).ZoomFactor = zoom / 100.0;
+                }
+            }
+            return true;
+        }
+
+        private void cbOptionsGeneralZoom_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cbOptionsGeneralZoom.SelectedItem != null)
+            {
+                ApplyZoom(cbOptionsGeneralZoom.SelectedItem.ToString());
+            }
+        }
+
+        private void cbOptionsGeneralZoom_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Enter)
+            {
+                e.Handled = true;
+                if (!ApplyZoom(cbOptionsGeneralZoom.Text))
+                {
+                    ShowError(GetMessageFromTable(eMessages.zoomOutOfRange));
+                    cbOptionsGeneralZoom.Text = zoomPercent.ToString();
+                }
+            }
+            else if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void bnOptionsResetToDefault_Click(object sender, EventArgs e)
+        {
+            baseRegistryKey.DeleteSubKeyTree(subKey, false);
+            cbOptionsGeneralZoom.Text = "100";
+            ApplyZoom("100");
+            mtOptionsPreferencesDownloadsCacheSize.Text = "40";
+            cbOptionsGeneralRememberTabs.Checked = true;
+            cbOptionsGeneralRememberWindow.Checked = true;
+            lsOptionsBookmarksChange.Items.Clear();
+        }
+
+        private void kpOptionsGeneralHelpZoom_Click(object sender, EventArgs e)
+        {
+            ShowInfo(GetMessageFromTable(eMessages.helpZoom));
+        }
+
+        private void pbOptionsGeneralHelpRememberTabs_Click(object sender, EventArgs e)
+        {
+            ShowInfo(GetMessageFromTable(eMessages.helpRememberTabs));
+        }
+
+        private void pbOptionsGeneralHelpRememberWindow_Click(object sender, EventArgs e)
+        {
+            ShowInfo(GetMessageFromTable(eMessages.helpRememberWindow));
+        }
+
+        private void pbOptionsGeneralFeedback_Click(object sender, EventArgs e)
+        {
+            ShowInfo(GetMessageFromTable(eMessages.helpFeedback));
+        }
+
+        private void pbOptionsDownloadsDownloadsFolder_Click(object sender, EventArgs e)
+        {
+            ShowInfo(GetMessageFromTable(eMessages.helpDownloadsFolder));
+        }
+
+        private void pbOptionsDownloadsHelpCacheSize_Click(object sender, EventArgs e)
+        {
+            ShowInfo(GetMessageFromTable(eMessages.helpCacheSize));
+        }
+
+        private void pbOptionsPDFClearHelp_Click(object sender, EventArgs e)
+        {
+            ShowInfo(GetMessageFromTable(eMessages.helpClearCache));
+        }
+
+        private void bnOptionsGeneralAbout_Click(object sender, EventArgs e)
+        {
+            ShowInfo(Application.ProductName + Environment.NewLine +
+                "Version " + ConfigurationManager.AppSettings["ApplicationVersion"] + Environment.NewLine +
+                label14.Text);
+        }
+
+        private void bnOptionsGeneralLicenceAgreement_Click(object sender, EventArgs e)
+        {
+            AddWebTab(ConfigurationManager.AppSettings["LicenceAgreementURL"]);
+        }
+
+        /////////////////////////////////////////////////////////////////////////////////////////////
+        // Bookmarks
+
+        private void ShowBookmarkEdit(string title, string name, string url, bool existing)
+        {
+            lbOptionsBookmarksEditTitle.Text = title;
+            tbOptionsBookmarksEditName.Text = name;
+            tbOptionsBookmarksEditURL.Text = url;
+            bnOptionsBookmarkseEditSave.Text = existing ? "Save" : "Add";
+            bnOptionsBookmarkseEditOpen.Visible = existing;
+            bnOptionsBookmarkseEditRemove.Visible = existing;
+            pnOptionsBookmarksEdit.Visible = true;
+            pnOptionsBookmarksEditResult.Visible = false;
+        }
+
+        private void ShowBookmarkResult(eMessages message)
+        {
+            lbOptionsBookmarksEditResult.Text = GetMessageFromTable(message);
+            pnOptionsBookmarksEditResult.Visible = true;
+        }
+
+        private void bnBookmark_Click(object sender, EventArgs e)
+        {
+            WebView2 wv = GetCurrentWebView();
+            if (wv == null) return;
+            pnOptions.Visible = true;
+            spOptions.Visible = true;
+            knOptions.SelectedPage = kpBookmarks;
+            lsOptionsBookmarksChange.ClearSelected();
+            ShowBookmarkEdit(GetMessageFromTable(eMessages.bookmarkAddTitle), tabs.SelectedPage.Text, wv.Source.ToString(), false);
+        }
+
+        private void lsOptionsBookmarksChange_MouseClick(object sender, MouseEventArgs e)
+        {
+            ListItem item = lsOptionsBookmarksChange.SelectedItem as ListItem;
+            if (item == null) return;
+            ShowBookmarkEdit(GetMessageFromTable(eMessages.bookmarkChangeTitle), item.Text, item.Value, true);
+        }
+
+        private void bnOptionsBookmarkseEditSave_Click(object sender, EventArgs e)
+        {
+            if ((tbOptionsBookmarksEditName.Text.Trim() == "") || (tbOptionsBookmarksEditURL.Text.Trim() == ""))
+            {
+                ShowBookmarkResult(eMessages.bookmarkEmpty);
+                return;
+            }
+            ListItem item = new ListItem();
+            item.Text = tbOptionsBookmarksEditName.Text.Trim();
+            item.Value = tbOptionsBookmarksEditURL.Text.Trim();
+            lsOptionsBookmarksChange.DisplayMember = "Text";
+            int index = lsOptionsBookmarksChange.SelectedIndex;
+            if (index >= 0)
+            {
+                lsOptionsBookmarksChange.Items[index] = item;
+                ShowBookmarkResult(eMessages.bookmarkSaved);
+            }
+            else
+            {
+                lsOptionsBookmarksChange.Items.Add(item);
+                ShowBookmarkResult(eMessages.bookmarkAdded);
+            }
+            SetFromUIToRegistry();
+        }
+
+        private void bnOptionsBookmarksChangeRemove_Click(object sender, EventArgs e)
+        {
+            if (lsOptionsBookmarksChange.SelectedIndex < 0) return;
+            lsOptionsBookmarksChange.Items.RemoveAt(lsOptionsBookmarksChange.SelectedIndex);
+            pnOptionsBookmarksEdit.Visible = false;
+            ShowBookmarkResult(eMessages.bookmarkRemoved);
+            SetFromUIToRegistry();
+        }
+
+        private void bnOptionsBookmarksChangeOpen_Click(object sender, EventArgs e)
+        {
+            ListItem item = lsOptionsBookmarksChange.SelectedItem as ListItem;
+            WebView2 wv = GetCurrentWebView();
+            if ((item == null) || (wv == null)) return;
+            wv.Source = new Uri(item.Value);
+            ShowBookmarkResult(eMessages.bookmarkOpened);
+        }
+
+        private void kpBookmarks_Click(object sender, EventArgs e)
+        {
+            pnOptionsBookmarksEdit.Visible = false;
+            lsOptionsBookmarksChange.ClearSelected();
+        }
+
+        /////////////////////////////////////////////////////////////////////////////////////////////
+        // Guides cache
+
+        private void bnOptionsDownloadsDownloadsFolderOpen_Click(object sender, EventArgs e)
+        {
+            Process.Start(downloadsFolder);
+        }
+
+        private void bnOptionsPDFClear_Click(object sender, EventArgs e)
+        {
+            DirectoryInfo folder = new DirectoryInfo(downloadsFolder);
+            foreach (FileInfo file in folder.GetFiles())
+            {
+                file.Delete();
+            }
+            foreach (DirectoryInfo directory in folder.GetDirectories())
+            {
+                directory.Delete(true);
+            }
+            ShowInfo(GetMessageFromTable(eMessages.cacheCleared));
+        }
+
+        /// <summary>
+        /// Deletes the oldest files of downloadsFolder until it holds no more than the cache size.
+        /// </summary>
+        private void TrimDownloadsFolder()
+        {
+            long megabytes;
+            if (!long.TryParse(mtOptionsPreferencesDownloadsCacheSize.Text.Trim(), out megabytes)) return;
+            List<FileInfo> files = new DirectoryInfo(downloadsFolder).GetFiles().OrderBy(f => f.LastWriteTimeUtc).ToList();
+            long size = files.Sum(f => f.Length);
+            foreach (FileInfo file in files)
+            {
+                if (size <= megabytes * 1024 * 1024) break;
+                size -= file.Length;
+                file.Delete();
+            }
+        }
     }
 }

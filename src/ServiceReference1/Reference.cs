@@ -575,4 +575,365 @@ namespace LanroTo.ServiceReference1 {
             this.SendWiringInfoEmailResult = SendWiringInfoEmailResult;
         }
     }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUserSessionByUserPassIP", WrapperNamespace="https://appservices.vendor.example/", IsWrapped=true)]
+    public partial class GetUserSessionByUserPassIPRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=0)]
+        public string user_name;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=1)]
+        public string user_password;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=2)]
+        public string dev_ser_num;
+        
+        public GetUserSessionByUserPassIPRequest() {
+        }
+        
+        public GetUserSessionByUserPassIPRequest(string user_name, string user_password, string dev_ser_num) {
+            this.user_name = user_name;
+            this.user_password = user_password;
+            this.dev_ser_num = dev_ser_num;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUserSessionByUserPassIPResponse", WrapperNamespace="https://appservices.vendor.example/", IsWrapped=true)]
+    public partial class GetUserSessionByUserPassIPResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("ArrayOfString")]
+        [System.Xml.Serialization.XmlArrayItemAttribute(NestingLevel=1)]
+        public string[][] GetUserSessionByUserPassIPResult;
+        
+        public GetUserSessionByUserPassIPResponse() {
+        }
+        
+        public GetUserSessionByUserPassIPResponse(string[][] GetUserSessionByUserPassIPResult) {
+            this.GetUserSessionByUserPassIPResult = GetUserSessionByUserPassIPResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductByPlatformKitBrandSystemType", WrapperNamespace="https://appservices.vendor.example/", IsWrapped=true)]
+    public partial class GetProductByPlatformKitBrandSystemTypeRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=0)]
+        public int platformId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=1)]
+        public int kitId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=2)]
+        public int brand;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=3)]
+        public int systemType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=4)]
+        public int languageID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=5)]
+        public int countryID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=6)]
+        public int uID;
+        
+        public GetProductByPlatformKitBrandSystemTypeRequest() {
+        }
+        
+        public GetProductByPlatformKitBrandSystemTypeRequest(int platformId, int kitId, int brand, int systemType, int languageID, int countryID, int uID) {
+            this.platformId = platformId;
+            this.kitId = kitId;
+            this.brand = brand;
+            this.systemType = systemType;
+            this.languageID = languageID;
+            this.countryID = countryID;
+            this.uID = uID;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductByPlatformKitBrandSystemTypeResponse", WrapperNamespace="https://appservices.vendor.example/", IsWrapped=true)]
+    public partial class GetProductByPlatformKitBrandSystemTypeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("ArrayOfString")]
+        [System.Xml.Serialization.XmlArrayItemAttribute(NestingLevel=1)]
+        public string[][] GetProductByPlatformKitBrandSystemTypeResult;
+        
+        public GetProductByPlatformKitBrandSystemTypeResponse() {
+        }
+        
+        public GetProductByPlatformKitBrandSystemTypeResponse(string[][] GetProductByPlatformKitBrandSystemTypeResult) {
+            this.GetProductByPlatformKitBrandSystemTypeResult = GetProductByPlatformKitBrandSystemTypeResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RunSP", WrapperNamespace="https://appservices.vendor.example/", IsWrapped=true)]
+    public partial class RunSPRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=0)]
+        public string parmsXML;
+        
+        public RunSPRequest() {
+        }
+        
+        public RunSPRequest(string parmsXML) {
+            this.parmsXML = parmsXML;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RunSPResponse", WrapperNamespace="https://appservices.vendor.example/", IsWrapped=true)]
+    public partial class RunSPResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("ArrayOfString")]
+        [System.Xml.Serialization.XmlArrayItemAttribute(NestingLevel=1)]
+        public string[][] RunSPResult;
+        
+        public RunSPResponse() {
+        }
+        
+        public RunSPResponse(string[][] RunSPResult) {
+            this.RunSPResult = RunSPResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirmwareENCString", WrapperNamespace="https://appservices.vendor.example/", IsWrapped=true)]
+    public partial class GetFirmwareENCStringRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=0)]
+        public int uID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=1)]
+        public string sID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=2)]
+        public int aID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=3)]
+        public string appVersion;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=4)]
+        public int firmwareID;
+        
+        public GetFirmwareENCStringRequest() {
+        }
+        
+        public GetFirmwareENCStringRequest(int uID, string sID, int aID, string appVersion, int firmwareID) {
+            this.uID = uID;
+            this.sID = sID;
+            this.aID = aID;
+            this.appVersion = appVersion;
+            this.firmwareID = firmwareID;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirmwareENCStringResponse", WrapperNamespace="https://appservices.vendor.example/", IsWrapped=true)]
+    public partial class GetFirmwareENCStringResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("ArrayOfString")]
+        [System.Xml.Serialization.XmlArrayItemAttribute(NestingLevel=1)]
+        public string[][] GetFirmwareENCStringResult;
+        
+        public GetFirmwareENCStringResponse() {
+        }
+        
+        public GetFirmwareENCStringResponse(string[][] GetFirmwareENCStringResult) {
+            this.GetFirmwareENCStringResult = GetFirmwareENCStringResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetKey2GoByTypeRequest", WrapperNamespace="https://appservices.vendor.example/", IsWrapped=true)]
+    public partial class GetKey2GoByTypeRequestRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=0)]
+        public int uID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=1)]
+        public string sID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=2)]
+        public int aID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=3)]
+        public string appVersion;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=4)]
+        public int key2goType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=5)]
+        public string request;
+        
+        public GetKey2GoByTypeRequestRequest() {
+        }
+        
+        public GetKey2GoByTypeRequestRequest(int uID, string sID, int aID, string appVersion, int key2goType, string request) {
+            this.uID = uID;
+            this.sID = sID;
+            this.aID = aID;
+            this.appVersion = appVersion;
+            this.key2goType = key2goType;
+            this.request = request;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetKey2GoByTypeRequestResponse", WrapperNamespace="https://appservices.vendor.example/", IsWrapped=true)]
+    public partial class GetKey2GoByTypeRequestResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("ArrayOfString")]
+        [System.Xml.Serialization.XmlArrayItemAttribute(NestingLevel=1)]
+        public string[][] GetKey2GoByTypeRequestResult;
+        
+        public GetKey2GoByTypeRequestResponse() {
+        }
+        
+        public GetKey2GoByTypeRequestResponse(string[][] GetKey2GoByTypeRequestResult) {
+            this.GetKey2GoByTypeRequestResult = GetKey2GoByTypeRequestResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="InsertKey2GoLog", WrapperNamespace="https://appservices.vendor.example/", IsWrapped=true)]
+    public partial class InsertKey2GoLogRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=0)]
+        public int uID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=1)]
+        public string sID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=2)]
+        public int aID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=3)]
+        public string appVersion;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=4)]
+        public int kitID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=5)]
+        public string key;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=6)]
+        public int success;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=7)]
+        public string log;
+        
+        public InsertKey2GoLogRequest() {
+        }
+        
+        public InsertKey2GoLogRequest(int uID, string sID, int aID, string appVersion, int kitID, string key, int success, string log) {
+            this.uID = uID;
+            this.sID = sID;
+            this.aID = aID;
+            this.appVersion = appVersion;
+            this.kitID = kitID;
+            this.key = key;
+            this.success = success;
+            this.log = log;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="InsertKey2GoLogResponse", WrapperNamespace="https://appservices.vendor.example/", IsWrapped=true)]
+    public partial class InsertKey2GoLogResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("ArrayOfString")]
+        [System.Xml.Serialization.XmlArrayItemAttribute(NestingLevel=1)]
+        public string[][] InsertKey2GoLogResult;
+        
+        public InsertKey2GoLogResponse() {
+        }
+        
+        public InsertKey2GoLogResponse(string[][] InsertKey2GoLogResult) {
+            this.InsertKey2GoLogResult = InsertKey2GoLogResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="InsertKey2GoWithType", WrapperNamespace="https://appservices.vendor.example/", IsWrapped=true)]
+    public partial class InsertKey2GoWithTypeRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=0)]
+        public int uID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=1)]
+        public string sID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=2)]
+        public int aID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=3)]
+        public string appVersion;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=4)]
+        public int kitID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=5)]
+        public string dump;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=6)]
+        public string request;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=7)]
+        public string key;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://appservices.vendor.example/", Order=8)]
+        public short key2goType;
+        
+        public InsertKey2GoWithTypeRequest() {
+        }
+        
+        public InsertKey2GoWithTypeRequest(int uID, string sID, int aID, string appVersion, int kitID, string dump, string request, string key, short key2goType) {
+            this.uID = uID;
+            this.sID = sID;
+            this.aID = aID;
+            this.appVersion = appVersion;
+            this.kitID = kitID;
+            this.dump = dump;
+            this.request = request;
+            this.key = key;
+            this.key2goType = key2goType;
+        }
+    }
 }

@@ -1,0 +1,11 @@
+namespace LanroTo
+{
+    public enum eGridView
+    {
+        VersionID,
+        StatusVerbose,
+        ReleasedDate,
+        VersionName,
+        FullDescription
+    }
+}

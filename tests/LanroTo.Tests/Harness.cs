@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LanroTo.Tests
+{
+    /// <summary>
+    /// Starts the AppServices stand-in on a copy of its data and fmMain as Program.Main does, and
+    /// drives fmMain through its controls and handlers.
+    /// </summary>
+    public sealed class Harness : IDisposable
+    {
+        public static readonly string HomePage = ConfigurationManager.AppSettings["HomePageURL"];
+        public readonly string DataFolder = Path.Combine(Path.GetTempPath(), "LanroTo.Tests." + Guid.NewGuid().ToString("N"));
+        public readonly List<Exception> Unhandled = new List<Exception>();
+        private AppServices.Server server;
+        public fmMain Form;
+
+        public Harness(bool serverRunning = true)
+        {
+            string source = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
+            foreach (string file in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
+            {
+                string target = Path.Combine(DataFolder, file.Substring(source.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
+            Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\LanroTo", false);
+            string guides = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "LanroTo", "Guides");
+            if (Directory.Exists(guides)) Directory.Delete(guides, true);
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            Application.ThreadException += OnThreadException;
+            if (serverRunning) StartServer();
+        }
+
+        public string Port
+        {
+            get { return new Uri(HomePage).Port.ToString(); }
+        }
+
+        public void StartServer()
+        {
+            server = new AppServices.Server(int.Parse(Port), DataFolder);
+            server.Start();
+        }
+
+        public void StopServer()
+        {
+            server?.Stop();
+            server = null;
+        }
+
+        private void OnThreadException(object sender, ThreadExceptionEventArgs e)
+        {
+            Unhandled.Add(e.Exception);
+        }
+
+        /// <summary>Starts the program and waits until it leaves the "Loading" splash.</summary>
+        public fmMain Start()
+        {
+            Form = new fmMain();
+            Form.Show();
+            WaitFor(() => Get<Label>("lbMessage").Text != "Loading please wait.." || Get<Control>("pnToolbar").Enabled
+                || Get<TabControl>("tMain").SelectedIndex != 1);
+            if (Get<Control>("pnToolbar").Enabled) WaitForPages();
+            return Form;
+        }
+
+        /// <summary>Closes the program as the user does (FormClosing runs) and starts it again.</summary>
+        public fmMain Restart()
+        {
+            Form.Close();
+            Form.Dispose();
+            return Start();
+        }
+
+        public T Get<T>(string field)
+        {
+            return (T)typeof(fmMain).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+        }
+
+        public object Call(string method, params object[] args)
+        {
+            try
+            {
+                return typeof(fmMain).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, args);
+            }
+            catch (TargetInvocationException err)
+            {
+                throw err.InnerException;
+            }
+        }
+
+        public Krypton.Navigator.KryptonNavigator Tabs
+        {
+            get { return Get<Krypton.Navigator.KryptonNavigator>("tabs"); }
+        }
+
+        public Microsoft.Web.WebView2.WinForms.WebView2 WebView(int index)
+        {
+            return (Microsoft.Web.WebView2.WinForms.WebView2)Tabs.Pages[index].Controls[0];
+        }
+
+        /// <summary>Waits until every web tab has shown its page.</summary>
+        public void WaitForPages()
+        {
+            WaitFor(() =>
+            {
+                for (int i = 0; i < Tabs.Pages.Count - 1; i++)
+                    if (Tabs.Pages[i].Text == "Loading..") return false;
+                return true;
+            });
+        }
+
+        /// <summary>Types into the address bar and presses Enter, then waits for the page.</summary>
+        public void Browse(string address, string title)
+        {
+            Get<TextBox>("tbURL").Text = address;
+            Call("tbURL_KeyDown", Get<TextBox>("tbURL"), new KeyEventArgs(Keys.Enter));
+            WaitFor(() => Tabs.SelectedPage.Text == title);
+        }
+
+        public void Key(Keys keys)
+        {
+            Call("fmMain_KeyDown", Form, new KeyEventArgs(keys));
+        }
+
+        public void WaitFor(Func<bool> condition)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                Assert.True(watch.ElapsedMilliseconds < 20000, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>Runs an action that shows a MessageBox, closes the box and returns its text.</summary>
+        public string MessageOf(Action action)
+        {
+            string text = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form open in Application.OpenForms)
+                {
+                    FieldInfo field = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (field == null) continue;
+                    text = (string)field.GetValue(open);
+                    open.Close();
+                    timer.Stop();
+                    return;
+                }
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+            Assert.NotNull(text);
+            return text;
+        }
+
+        public void Dispose()
+        {
+            if (Form != null && !Form.IsDisposed)
+            {
+                Form.Close();
+                Form.Dispose();
+            }
+            Application.ThreadException -= OnThreadException;
+            StopServer();
+            Directory.Delete(DataFolder, true);
+        }
+    }
+}
