@@ -89,6 +89,7 @@ namespace AppServices
 
         private static void Send(HttpListenerResponse response, string type, byte[] body)
         {
+            response.KeepAlive = false;
             response.ContentType = type;
             response.ContentLength64 = body.Length;
             response.OutputStream.Write(body, 0, body.Length);

@@ -22,6 +22,8 @@ namespace LanroTo.Tests
         public static readonly string HomePage = ConfigurationManager.AppSettings["HomePageURL"];
         public readonly string DataFolder = Path.Combine(Path.GetTempPath(), "LanroTo.Tests." + Guid.NewGuid().ToString("N"));
         public readonly List<Exception> Unhandled = new List<Exception>();
+        private readonly System.Windows.Forms.Timer messageCloser = new System.Windows.Forms.Timer() { Interval = 100 };
+        private string lastMessage;
         private AppServices.Server server;
         public fmMain Form;
 
@@ -39,6 +41,8 @@ namespace LanroTo.Tests
             if (Directory.Exists(guides)) Directory.Delete(guides, true);
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
             Application.ThreadException += OnThreadException;
+            messageCloser.Tick += CloseMessageBoxes;
+            messageCloser.Start();
             if (serverRunning) StartServer();
         }
 
@@ -145,28 +149,26 @@ namespace LanroTo.Tests
             }
         }
 
-        /// <summary>Runs an action that shows a MessageBox, closes the box and returns its text.</summary>
+        /// <summary>Closes every MessageBox that the program opens, keeping its text.</summary>
+        private void CloseMessageBoxes(object sender, EventArgs e)
+        {
+            foreach (System.Windows.Forms.Form open in Application.OpenForms)
+            {
+                FieldInfo field = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (field == null) continue;
+                lastMessage = (string)field.GetValue(open);
+                open.Close();
+                return;
+            }
+        }
+
+        /// <summary>Runs an action that shows a MessageBox and returns the box's text.</summary>
         public string MessageOf(Action action)
         {
-            string text = null;
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (System.Windows.Forms.Form open in Application.OpenForms)
-                {
-                    FieldInfo field = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    if (field == null) continue;
-                    text = (string)field.GetValue(open);
-                    open.Close();
-                    timer.Stop();
-                    return;
-                }
-            };
-            timer.Start();
+            lastMessage = null;
             action();
-            timer.Dispose();
-            Assert.NotNull(text);
-            return text;
+            Assert.NotNull(lastMessage);
+            return lastMessage;
         }
 
         public void Dispose()
@@ -177,6 +179,7 @@ namespace LanroTo.Tests
                 Form.Dispose();
             }
             Application.ThreadException -= OnThreadException;
+            messageCloser.Dispose();
             StopServer();
             Directory.Delete(DataFolder, true);
         }
