@@ -46,6 +46,10 @@ namespace LanroTo
 
             ChannelFactory<GenericSoap> factory = new ChannelFactory<GenericSoap>(new BasicHttpBinding(),
                 new EndpointAddress(ConfigurationManager.AppSettings["ServiceURL"]));
+            // Mono's HTTP client now and then hands its answer to the caller's WinForms context, which is
+            // blocked in this call, and so waits out its timeout: make the call without that context.
+            System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             try
             {
                 RunSPResponse response = factory.CreateChannel().RunSP(new RunSPRequest(parmsXML.ToString()));
@@ -62,6 +66,7 @@ namespace LanroTo
             finally
             {
                 factory.Abort();
+                System.Threading.SynchronizationContext.SetSynchronizationContext(context);
             }
         }
     }
