@@ -89,7 +89,6 @@ namespace AppServices
 
         private static void Send(HttpListenerResponse response, string type, byte[] body)
         {
-            response.KeepAlive = false;
             response.ContentType = type;
             response.ContentLength64 = body.Length;
             response.OutputStream.Write(body, 0, body.Length);

@@ -20,15 +20,16 @@ namespace LanroTo.Tests
     public sealed class Harness : IDisposable
     {
         public static readonly string HomePage = ConfigurationManager.AppSettings["HomePageURL"];
-        public readonly string DataFolder = Path.Combine(Path.GetTempPath(), "LanroTo.Tests." + Guid.NewGuid().ToString("N"));
+        public readonly string DataFolder = Path.Combine(Path.GetTempPath(), "LanroTo.Tests.data");
         public readonly List<Exception> Unhandled = new List<Exception>();
         private readonly System.Windows.Forms.Timer messageCloser = new System.Windows.Forms.Timer() { Interval = 100 };
         private string lastMessage;
-        private AppServices.Server server;
+        private static Process server;
         public fmMain Form;
 
         public Harness(bool serverRunning = true)
         {
+            if (Directory.Exists(DataFolder)) Directory.Delete(DataFolder, true);
             string source = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
             foreach (string file in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
             {
@@ -39,11 +40,13 @@ namespace LanroTo.Tests
             Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\LanroTo", false);
             string guides = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "LanroTo", "Guides");
             if (Directory.Exists(guides)) Directory.Delete(guides, true);
+            // As in the program, awaited work goes back to the WinForms thread (not to xunit's threads).
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
             Application.ThreadException += OnThreadException;
             messageCloser.Tick += CloseMessageBoxes;
             messageCloser.Start();
-            if (serverRunning) StartServer();
+            if (serverRunning) StartServer(); else StopServer();
         }
 
         public string Port
@@ -51,15 +54,25 @@ namespace LanroTo.Tests
             get { return new Uri(HomePage).Port.ToString(); }
         }
 
-        public void StartServer()
+        /// <summary>Starts the stand-in as its own process, as the README does, once for all the tests.</summary>
+        private void StartServer()
         {
-            server = new AppServices.Server(int.Parse(Port), DataFolder);
-            server.Start();
+            if (server != null) return;
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppServices.exe");
+            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + Port + " \"" + DataFolder + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            server.StandardOutput.ReadLine();
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => StopServer();
         }
 
         public void StopServer()
         {
-            server?.Stop();
+            if (server == null) return;
+            server.Kill();
+            server.WaitForExit();
             server = null;
         }
 
@@ -180,8 +193,6 @@ namespace LanroTo.Tests
             }
             Application.ThreadException -= OnThreadException;
             messageCloser.Dispose();
-            StopServer();
-            Directory.Delete(DataFolder, true);
         }
     }
 }
