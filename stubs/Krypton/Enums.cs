@@ -54,13 +54,5 @@ namespace Krypton.Navigator
 
     public class TabMovedEventArgs : System.EventArgs
     {
-        public TabMovedEventArgs(KryptonPage page, int index)
-        {
-            Page = page;
-            Index = index;
-        }
-
-        public KryptonPage Page { get; }
-        public int Index { get; }
     }
 }

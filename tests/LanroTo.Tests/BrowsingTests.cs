@@ -84,7 +84,7 @@ namespace LanroTo.Tests
                 Krypton.Navigator.KryptonPage moved = h.Tabs.Pages[0];
                 h.Tabs.Pages.Remove(moved);
                 h.Tabs.Pages.Add(moved);
-                h.Call("tabs_TabMoved", h.Tabs, new Krypton.Navigator.TabMovedEventArgs(moved, 2));
+                h.Call("tabs_TabMoved", h.Tabs, new Krypton.Navigator.TabMovedEventArgs());
 
                 Assert.Same(plus, h.Tabs.Pages[2]);
                 Assert.Same(moved, h.Tabs.Pages[1]);
