@@ -704,10 +704,19 @@ namespace LanroTo
         private void tbFind_TextChanged(object sender, EventArgs e)
         {
             dgHistory.CurrentCell = null;
+            // Mono's DataGridView cannot hide the row at the binding position: move it to a row that stays shown.
+            BindingManagerBase history = BindingContext[dgHistory.DataSource];
+            DataGridViewRow shown = dgHistory.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells[4].Value.ToString().ToLower().Contains(tbFind.Text.ToLower()));
+            if (shown != null)
+            {
+                shown.Visible = true;
+                history.Position = shown.Index;
+            }
 
             foreach (DataGridViewRow row in dgHistory.Rows)
             {
-                row.Visible = (row.Cells[4].Value.ToString().ToLower().Contains(tbFind.Text.ToLower()));
+                if (row.Index != history.Position)
+                    row.Visible = (row.Cells[4].Value.ToString().ToLower().Contains(tbFind.Text.ToLower()));
             }
         }
 

@@ -47,8 +47,14 @@ namespace LanroTo.Tests
                 DataGridView grid = h.Get<DataGridView>("dgHistory");
                 Assert.Equal(new[] { "2.1.0", "2.0.0", "1.0.0" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["VersionName"].Value));
 
-                h.Get<TextBox>("tbFind").Text = "CACHE";
+                TextBox find = h.Get<TextBox>("tbFind");
+                find.Text = "window";
+                Assert.Equal(new[] { "2.0.0" }, grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => r.Cells["VersionName"].Value));
+                find.Text = "BOOKMARKS";
                 Assert.Equal(new[] { "2.1.0" }, grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => r.Cells["VersionName"].Value));
+                find.Text = "zzz";
+                find.Text = "";
+                Assert.Equal(3, grid.Rows.Cast<DataGridViewRow>().Count(r => r.Visible));
 
                 h.Get<Button>("bnChangeLogBack").PerformClick();
                 Assert.Equal(0, h.Get<TabControl>("tMain").SelectedIndex);
