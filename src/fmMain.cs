@@ -119,6 +119,17 @@ namespace LanroTo
             }
         }
 
+        // Mono's WinForms raises no KeyDown for a key pressed with Alt, so Alt+Left and Alt+Right are taken here.
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == (Keys.Alt | Keys.Left) || keyData == (Keys.Alt | Keys.Right))
+            {
+                fmMain_KeyDown(this, new KeyEventArgs(keyData));
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         private void ShowError(string message)
         {
             MessageBox.Show(message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);

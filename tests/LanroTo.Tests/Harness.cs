@@ -146,9 +146,16 @@ namespace LanroTo.Tests
             WaitFor(() => Tabs.SelectedPage.Text == title);
         }
 
+        /// <summary>
+        /// Presses a key in the address bar as the message loop hands it on: PreProcessMessage, then the
+        /// control's WndProc. A key with Alt comes as WM_SYSKEYDOWN; Mono adds the modifiers of WParam.
+        /// </summary>
         public void Key(Keys keys)
         {
-            Call("fmMain_KeyDown", Form, new KeyEventArgs(keys));
+            TextBox address = Get<TextBox>("tbURL");
+            Message msg = Message.Create(address.Handle, (keys & Keys.Alt) != 0 ? 0x104 : 0x100, (IntPtr)(int)keys, IntPtr.Zero);
+            if (!address.PreProcessMessage(ref msg))
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(address, new object[] { msg });
         }
 
         public void WaitFor(Func<bool> condition)
