@@ -42,7 +42,16 @@ namespace LanroTo
                 // If Setup Folder already exists then delete it first
                 if (Directory.Exists(extractPath))
                 {
-                    Directory.Delete(extractPath, true);
+                    try
+                    {
+                        Directory.Delete(extractPath, true);
+                    }
+                    catch (IOException)
+                    {
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                    }
                 }
 
                 if (Directory.Exists(extractPath))
@@ -79,6 +88,7 @@ namespace LanroTo
                                     break;
                                 }
 
+                                Directory.CreateDirectory(Path.GetDirectoryName(destinationPath));
                                 entry.ExtractToFile(destinationPath);
                                 this.downloadedMSIPath = destinationPath;
                                 found = true;

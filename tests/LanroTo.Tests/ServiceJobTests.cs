@@ -1,4 +1,6 @@
+using System.Diagnostics;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -71,12 +73,18 @@ namespace LanroTo.Tests
             using (Harness h = new Harness())
             {
                 File.AppendAllText(Path.Combine(h.DataFolder, "versions.txt"), "4\tReleased\t2021-06-01\t2.2.0\tA newer version.\n");
+                // The installer lies in a subfolder of the zip.
+                string zip = Path.Combine(h.DataFolder, "www", "Setup.zip");
+                File.Delete(zip);
+                using (ZipArchive archive = ZipFile.Open(zip, ZipArchiveMode.Create))
+                using (StreamWriter writer = new StreamWriter(archive.CreateEntry("Setup/LanroTo_msi.msi").Open()))
+                    writer.Write("Setup of LanroTo 2.2.0");
                 h.Start();
                 Assert.True(h.Get<Panel>("pnUpdate").Visible);
                 Assert.Equal("Latest Version: 2.2.0", h.Get<Label>("lbOptionsGeneralSystemInfo").Text);
 
                 h.Get<Button>("bnUpdate").PerformClick();
-                string msi = Path.Combine(h.Get<string>("downloadsFolder"), "DirectLinkDTSetup", "LanroTo_msi.msi");
+                string msi = Path.Combine(h.Get<string>("downloadsFolder"), "DirectLinkDTSetup", "Setup", "LanroTo_msi.msi");
                 h.WaitFor(() => h.Get<string>("downloadedMSIPath") == msi);
                 Assert.StartsWith("Setup of LanroTo 2.2.0", File.ReadAllText(msi));
                 // Then Windows starts the setup and closes; Debian's Mono cannot shell-execute a document.
@@ -84,19 +92,43 @@ namespace LanroTo.Tests
         }
 
         [Fact]
-        public void AFailedSetupDownloadIsShownInTheUpdatePanel()
+        public void AFailedSetupDownloadOrUnpackIsShownInTheUpdatePanel()
         {
             using (Harness h = new Harness())
             {
                 File.AppendAllText(Path.Combine(h.DataFolder, "versions.txt"), "4\tReleased\t2021-06-01\t2.2.0\tA newer version.\n");
-                File.Delete(Path.Combine(h.DataFolder, "www", "Setup.zip"));
                 h.Start();
-
-                h.Get<Button>("bnUpdate").PerformClick();
                 Label update = h.Get<Label>("lbUpdate");
-                h.WaitFor(() => update.Text.StartsWith("Failed: "));
+
+                // An old setup folder holds a file that cannot be deleted.
+                string locked = Path.Combine(h.Get<string>("downloadsFolder"), "DirectLinkDTSetup", "old.msi");
+                Directory.CreateDirectory(Path.GetDirectoryName(locked));
+                File.WriteAllText(locked, "old");
+                Chattr("+i", locked);
+                try
+                {
+                    h.Get<Button>("bnUpdate").PerformClick();
+                    h.WaitFor(() => update.Text.StartsWith("Failed: The DirectLinkDT Setup file downloaded but then it could not be stored"));
+                }
+                finally
+                {
+                    Chattr("-i", locked);
+                }
+                Assert.Empty(h.Unhandled);
                 Assert.True(h.Get<Button>("bnUpdate").Enabled);
+
+                File.Delete(Path.Combine(h.DataFolder, "www", "Setup.zip"));
+                h.Get<Button>("bnUpdate").PerformClick();
+                h.WaitFor(() => update.Text.StartsWith("Failed: ") && h.Get<Button>("bnUpdate").Enabled);
+                Assert.DoesNotContain("could not be stored", update.Text);
             }
+        }
+
+        private static void Chattr(string flag, string file)
+        {
+            Process chattr = Process.Start(new ProcessStartInfo("chattr", flag + " \"" + file + "\"") { UseShellExecute = false });
+            chattr.WaitForExit();
+            Assert.Equal(0, chattr.ExitCode);
         }
 
         [Fact]
