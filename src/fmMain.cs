@@ -211,13 +211,14 @@ namespace LanroTo
             xd.Add(tabsXML);
             string tabXMLText = tabsXML.ToString();
             rk.SetValue(registryOptionsTabs, tabXMLText);
+            rk.Close();
         }
         private void SetFromRegistryToUI()
         {
             RegistryKey rk = baseRegistryKey.OpenSubKey(subKey);
             if (rk == null)
             {
-                Registry.CurrentUser.CreateSubKey(subKey);
+                Registry.CurrentUser.CreateSubKey(subKey).Close();
                 rk = baseRegistryKey.OpenSubKey(subKey);
             }
             try
@@ -464,6 +465,7 @@ namespace LanroTo
             {
                 ShowError("Failed to reload options: " + err.Message);
             }
+            rk.Close();
         }
         private void bnOptionsGeneralSendFeedbackAnonymous_Click(object sender, EventArgs e)
         {
@@ -841,6 +843,7 @@ namespace LanroTo
 
             this.timerRefresh.Interval = 100;
             this.timerRefresh.Enabled = true;
+            this.timerRefresh.Tick -= TimerRefresh_Tick;
             this.timerRefresh.Tick += TimerRefresh_Tick;
         }
         private void TimerRefresh_Tick(Object Sender, EventArgs e)
