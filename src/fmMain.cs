@@ -177,11 +177,11 @@ namespace LanroTo
             XElement bookmarksXML = new XElement("ListItems");
             foreach (ListItem item in lsOptionsBookmarksChange.Items)
             {
-                XElement lb = new XElement("ListItem");
-                bookmarksXML.Add(lb);
+                XElement bookmark = new XElement("ListItem");
+                bookmarksXML.Add(bookmark);
 
-                lb.Add(new XElement("Text", item.Text));
-                lb.Add(new XElement("Value", item.Value));
+                bookmark.Add(new XElement("Text", item.Text));
+                bookmark.Add(new XElement("Value", item.Value));
             }
             XDocument xdb = new XDocument();
             xdb.Add(bookmarksXML);
@@ -203,12 +203,10 @@ namespace LanroTo
                     tabURL = wv.Source.ToString();
                 }
 
-                XElement lb = new XElement("Tab");
-                tabsXML.Add(lb);
-                lb.Add(new XElement("URL", tabURL));
+                XElement tab = new XElement("Tab");
+                tabsXML.Add(tab);
+                tab.Add(new XElement("URL", tabURL));
             }
-            XDocument xd = new XDocument();
-            xd.Add(tabsXML);
             string tabXMLText = tabsXML.ToString();
             rk.SetValue(registryOptionsTabs, tabXMLText);
             rk.Close();
@@ -245,13 +243,13 @@ namespace LanroTo
                     {
                     }
                 }
-                Screen s1 = Screen.FromControl(this);
+                Screen screen = Screen.FromControl(this);
                 if (rk.GetValue(registryOptionsGeneralRememberWindow) == null)
                 {
                     Left = 200;
                     Top = 200;
-                    Width = s1.Bounds.Width - 200;
-                    Height = s1.Bounds.Height - 200;
+                    Width = screen.Bounds.Width - 200;
+                    Height = screen.Bounds.Height - 200;
                     this.WindowState = FormWindowState.Maximized;
                 }
                 else
@@ -263,8 +261,8 @@ namespace LanroTo
                         {
                             Left = 200;
                             Top = 200;
-                            Width = s1.Bounds.Width - 200;
-                            Height = s1.Bounds.Height - 200;
+                            Width = screen.Bounds.Width - 200;
+                            Height = screen.Bounds.Height - 200;
                             this.WindowState = FormWindowState.Maximized;
                         }
                         else
@@ -314,8 +312,8 @@ namespace LanroTo
                             {
                                 Left = 200;
                                 Top = 200;
-                                Width = s1.Bounds.Width - 200;
-                                Height = s1.Bounds.Height - 200;
+                                Width = screen.Bounds.Width - 200;
+                                Height = screen.Bounds.Height - 200;
                                 this.WindowState = FormWindowState.Maximized;
                             }
                             else
@@ -327,8 +325,8 @@ namespace LanroTo
                                      (remLeft > -1)
                                  )
                                 {
-                                    int actualWidth = s1.Bounds.Width;
-                                    int actualHeight = s1.Bounds.Height;
+                                    int actualWidth = screen.Bounds.Width;
+                                    int actualHeight = screen.Bounds.Height;
 
                                     if ((remLeft + remWidth < actualWidth) &&
                                         (remTop + remHeight < actualHeight))
@@ -342,8 +340,8 @@ namespace LanroTo
                                     {
                                         Left = 200;
                                         Top = 200;
-                                        Width = s1.Bounds.Width - 200;
-                                        Height = s1.Bounds.Height - 200;
+                                        Width = screen.Bounds.Width - 200;
+                                        Height = screen.Bounds.Height - 200;
                                         this.WindowState = FormWindowState.Maximized;
                                     }
                                 }
@@ -351,8 +349,8 @@ namespace LanroTo
                                 {
                                     Left = 200;
                                     Top = 200;
-                                    Width = s1.Bounds.Width - 200;
-                                    Height = s1.Bounds.Height - 200;
+                                    Width = screen.Bounds.Width - 200;
+                                    Height = screen.Bounds.Height - 200;
                                     this.WindowState = FormWindowState.Maximized;
                                 }
                             }
@@ -362,8 +360,8 @@ namespace LanroTo
                     {
                         Left = 200;
                         Top = 200;
-                        Width = s1.Bounds.Width - 200;
-                        Height = s1.Bounds.Height - 200;
+                        Width = screen.Bounds.Width - 200;
+                        Height = screen.Bounds.Height - 200;
                         this.WindowState = FormWindowState.Maximized;
                     }
 
@@ -395,16 +393,16 @@ namespace LanroTo
 
                 if (rk.GetValue(registryOptionsBookmarks) != null)
                 {
-                    string lv = rk.GetValue(registryOptionsBookmarks).ToString();
-                    if (lv != "")
+                    string bookmarksXMLText = rk.GetValue(registryOptionsBookmarks).ToString();
+                    if (bookmarksXMLText != "")
                     {
                         try
                         {
                             XmlDocument xmlData = new XmlDocument();
-                            xmlData.LoadXml(lv);
+                            xmlData.LoadXml(bookmarksXMLText);
 
-                            XmlNodeList users = xmlData.SelectNodes("ListItems/ListItem");
-                            foreach (System.Xml.XmlElement item in users)
+                            XmlNodeList bookmarks = xmlData.SelectNodes("ListItems/ListItem");
+                            foreach (System.Xml.XmlElement item in bookmarks)
                             {
                                 string text = "";
                                 string value = "";
@@ -483,71 +481,71 @@ namespace LanroTo
             {
                 idToUse = userID;
             }
-            string gApplicationVersion = ConfigurationManager.AppSettings["ApplicationVersion"];
+            string applicationVersion = ConfigurationManager.AppSettings["ApplicationVersion"];
 
-            string gApplicationID = ConfigurationManager.AppSettings["ApplicationID"];
-            string[][] sr0 = services.RunSP("DRAREZA_InsertDrareZaFeedback_AN",
+            string applicationID = ConfigurationManager.AppSettings["ApplicationID"];
+            string[][] feedbackResult = services.RunSP("DRAREZA_InsertDrareZaFeedback_AN",
                 new List<Services.sParm>()
                 {
                     new Services.sParm() {type=Services.RunSPTypes.STRING, forSP=Services.RunSPForSP.FORSP,name="KEY",value="YOUR_FEEDBACK_KEY" },
                     new Services.sParm() {type=Services.RunSPTypes.STRING, forSP=Services.RunSPForSP.FORSP,name="TEXT",value=tbOptionsGeneralFeedback.Text},
                     new Services.sParm() {type=Services.RunSPTypes.INT32, forSP=Services.RunSPForSP.FORSP,name="USERID",value=idToUse.ToString()},
-                    new Services.sParm() {type=Services.RunSPTypes.INT32, forSP=Services.RunSPForSP.FORSP,name="APPLICATIONID",value=gApplicationID},
-                    new Services.sParm() {type=Services.RunSPTypes.STRING, forSP=Services.RunSPForSP.FORSP,name="APPLICATIONVERSION",value=gApplicationVersion}
+                    new Services.sParm() {type=Services.RunSPTypes.INT32, forSP=Services.RunSPForSP.FORSP,name="APPLICATIONID",value=applicationID},
+                    new Services.sParm() {type=Services.RunSPTypes.STRING, forSP=Services.RunSPForSP.FORSP,name="APPLICATIONVERSION",value=applicationVersion}
                 },
                 -1, "");
-            if (sr0.GetLength(0) == 1)
+            if (feedbackResult.GetLength(0) == 1)
             {
-                if (sr0[0][0] == success)
+                if (feedbackResult[0][0] == success)
                 {
                     ShowInfo(GetMessageFromTable(eMessages.feedbackSent));
                 }
                 else
                 {
-                    ShowError(sr0[0][0]);
+                    ShowError(feedbackResult[0][0]);
                 }
             }
         }
         private void bnOptionsGeneralFillSystem_Click(object sender, EventArgs e)
         {
-            string n4 = "";
-            string n5 = "";
-            string n6 = "";
-            string n7 = "";
-            string n8 = "";
-            string n9 = "";
+            string osVersion = "";
+            string is64Bit = "";
+            string processorCount = "";
+            string displayDpi = "";
+            string frameworkVersion = "";
+            string fontDetails = "";
 
             try
             {
-                n4 = Environment.NewLine + "OS Version: " + Environment.OSVersion.ToString();
+                osVersion = Environment.NewLine + "OS Version: " + Environment.OSVersion.ToString();
             }
             catch
             {
             }
             try
             {
-                n5 = Environment.NewLine + "64bit: " + Environment.Is64BitOperatingSystem.ToString();
+                is64Bit = Environment.NewLine + "64bit: " + Environment.Is64BitOperatingSystem.ToString();
             }
             catch
             {
             }
             try
             {
-                n6 = Environment.NewLine + "# CPUs: " + Environment.ProcessorCount.ToString();
+                processorCount = Environment.NewLine + "# CPUs: " + Environment.ProcessorCount.ToString();
             }
             catch
             {
             }
             try
             {
-                n7 = Environment.NewLine + "Display PPI(DPI): " + this.DeviceDpi.ToString();
+                displayDpi = Environment.NewLine + "Display PPI(DPI): " + this.DeviceDpi.ToString();
             }
             catch
             {
             }
             try
             {
-                n8 = Environment.NewLine + ".net framework: " + Environment.Version.ToString();
+                frameworkVersion = Environment.NewLine + ".net framework: " + Environment.Version.ToString();
             }
             catch
             {
@@ -555,19 +553,19 @@ namespace LanroTo
 
             try
             {
-                n9 = Environment.NewLine + "Font: " + tbURL.Font.Name + ", em: " +
+                fontDetails = Environment.NewLine + "Font: " + tbURL.Font.Name + ", em: " +
                     tbURL.Font.Size.ToString() + ", pt: " +
                     tbURL.Font.SizeInPoints.ToString();
             }
             catch
             {
             }
-            tbOptionsGeneralFeedback.Text += n4;
-            tbOptionsGeneralFeedback.Text += n5;
-            tbOptionsGeneralFeedback.Text += n6;
-            tbOptionsGeneralFeedback.Text += n7;
-            tbOptionsGeneralFeedback.Text += n8;
-            tbOptionsGeneralFeedback.Text += n9;
+            tbOptionsGeneralFeedback.Text += osVersion;
+            tbOptionsGeneralFeedback.Text += is64Bit;
+            tbOptionsGeneralFeedback.Text += processorCount;
+            tbOptionsGeneralFeedback.Text += displayDpi;
+            tbOptionsGeneralFeedback.Text += frameworkVersion;
+            tbOptionsGeneralFeedback.Text += fontDetails;
 
         }
 
@@ -576,7 +574,7 @@ namespace LanroTo
         {
             if (t == eApplicationTabTypes.splashscreen_1)
             {
-                tMain.SelectedIndex = 1;
+                tMain.SelectedIndex = (int)eApplicationTabTypes.splashscreen_1;
                 MaximizeBox = false;
                 MinimizeBox = false;
                 FormBorderStyle = FormBorderStyle.None;
@@ -584,17 +582,14 @@ namespace LanroTo
                 this.Size = new Size(600, 400);
 
                 pnUpdate.Visible = false;
-                Font fCurrentText = new Font("Microsoft Sans Serif", (float)14, FontStyle.Bold, GraphicsUnit.Pixel);
-                lbMessage.Font = fCurrentText;
+                lbMessage.Font = new Font("Microsoft Sans Serif", 14, FontStyle.Bold, GraphicsUnit.Pixel);
 
                 base.Show();
                 CenterToScreen();
             }
             else
             {
-                int gItem = (int)t;
-
-                tMain.SelectedIndex = gItem;
+                tMain.SelectedIndex = (int)t;
 
                 MaximizeBox = true;
                 MinimizeBox = true;
@@ -604,13 +599,13 @@ namespace LanroTo
         private void ShowChangeLog()
         {
             ChangeApplicationTab(eApplicationTabTypes.changeLog_3);
-            string[][] sr2 = services.RunSP("DRAREZA_GetAppVersions_AN", null, userID, "");
+            string[][] versions = services.RunSP("DRAREZA_GetAppVersions_AN", null, userID, "");
             bool gotit = false;
-            if (sr2.GetLength(0) == 1)
+            if (versions.GetLength(0) == 1)
             {
-                if (sr2[0][0].StartsWith(_failed))
+                if (versions[0][0].StartsWith(_failed))
                 {
-                    ShowError(sr2[0][0]);
+                    ShowError(versions[0][0]);
                     gotit = false;
                 }
                 else
@@ -618,7 +613,7 @@ namespace LanroTo
                     gotit = true;
                 }
             }
-            else if (sr2.GetLength(0) >= 0)
+            else if (versions.GetLength(0) >= 0)
             {
                 gotit = true;
             }
@@ -626,83 +621,77 @@ namespace LanroTo
             if (gotit)
             {
 
-                List<VersionRow> vl = new List<VersionRow>();
-                for (int h = 0; h < sr2.Length; h++)
+                List<VersionRow> versionRows = new List<VersionRow>();
+                for (int i = 0; i < versions.Length; i++)
                 {
-                    VersionRow vs = new VersionRow();
-                    string VersionIDValue = sr2[h][0];
-                    string StatusVerboseValue = sr2[h][1];
-                    string ReleasedDateValue = sr2[h][2];
-                    string VersionNameValue = sr2[h][3];
-                    string FullDescriptionValue = sr2[h][4];
-
-                    vs.VersionID = VersionIDValue;
-                    vs.StatusVerbose = StatusVerboseValue;
-                    vs.ReleasedDate = ReleasedDateValue;
-                    vs.VersionName = VersionNameValue;
-                    vs.FullDescription = FullDescriptionValue;
-                    vl.Add(vs);
+                    VersionRow versionRow = new VersionRow();
+                    versionRow.VersionID = versions[i][0];
+                    versionRow.StatusVerbose = versions[i][1];
+                    versionRow.ReleasedDate = versions[i][2];
+                    versionRow.VersionName = versions[i][3];
+                    versionRow.FullDescription = versions[i][4];
+                    versionRows.Add(versionRow);
                 }
-                dgHistory.DataSource = vl;
+                dgHistory.DataSource = versionRows;
                 dgHistory.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
 
-                DataGridViewCellStyle cs0 = new DataGridViewCellStyle();
+                DataGridViewCellStyle versionIDStyle = new DataGridViewCellStyle();
 
-                cs0.Font = new Font("Courier New", 8.5F);
-                cs0.BackColor = System.Drawing.Color.LightGray;
+                versionIDStyle.Font = new Font("Courier New", 8.5F);
+                versionIDStyle.BackColor = System.Drawing.Color.LightGray;
 
                 // Find Column
-                dgHistory.Columns[eGridView.VersionID.ToString()].DefaultCellStyle = cs0;
+                dgHistory.Columns[eGridView.VersionID.ToString()].DefaultCellStyle = versionIDStyle;
                 dgHistory.Columns[eGridView.VersionID.ToString()].HeaderText = "ID";
                 dgHistory.Columns[eGridView.VersionID.ToString()].ReadOnly = true;
                 dgHistory.Columns[eGridView.VersionID.ToString()].Width = 60;
                 dgHistory.Columns[eGridView.VersionID.ToString()].Visible = false;
 
 
-                DataGridViewCellStyle cs1 = new DataGridViewCellStyle();
+                DataGridViewCellStyle statusStyle = new DataGridViewCellStyle();
 
-                cs1.Font = new Font("Courier New", 8.5F);
-                cs1.BackColor = System.Drawing.Color.LightGray;
+                statusStyle.Font = new Font("Courier New", 8.5F);
+                statusStyle.BackColor = System.Drawing.Color.LightGray;
 
                 // Find Column
-                dgHistory.Columns[eGridView.StatusVerbose.ToString()].DefaultCellStyle = cs1;
+                dgHistory.Columns[eGridView.StatusVerbose.ToString()].DefaultCellStyle = statusStyle;
                 dgHistory.Columns[eGridView.StatusVerbose.ToString()].HeaderText = "Status";
                 dgHistory.Columns[eGridView.StatusVerbose.ToString()].ReadOnly = true;
                 dgHistory.Columns[eGridView.StatusVerbose.ToString()].Width = 100;
 
 
-                DataGridViewCellStyle cs2 = new DataGridViewCellStyle();
+                DataGridViewCellStyle releasedStyle = new DataGridViewCellStyle();
 
-                cs2.Font = new Font("Courier New", 8.5F);
-                cs2.BackColor = System.Drawing.Color.LightGray;
+                releasedStyle.Font = new Font("Courier New", 8.5F);
+                releasedStyle.BackColor = System.Drawing.Color.LightGray;
 
                 // Find Column
-                dgHistory.Columns[eGridView.ReleasedDate.ToString()].DefaultCellStyle = cs2;
+                dgHistory.Columns[eGridView.ReleasedDate.ToString()].DefaultCellStyle = releasedStyle;
                 dgHistory.Columns[eGridView.ReleasedDate.ToString()].HeaderText = "Released";
                 dgHistory.Columns[eGridView.ReleasedDate.ToString()].ReadOnly = true;
                 dgHistory.Columns[eGridView.ReleasedDate.ToString()].Width = 100;
 
-                DataGridViewCellStyle cs3 = new DataGridViewCellStyle();
+                DataGridViewCellStyle versionNameStyle = new DataGridViewCellStyle();
 
-                cs3.Font = new Font("Courier New", 8.5F);
-                cs3.BackColor = System.Drawing.Color.LightGray;
+                versionNameStyle.Font = new Font("Courier New", 8.5F);
+                versionNameStyle.BackColor = System.Drawing.Color.LightGray;
 
                 // Find Column
-                dgHistory.Columns[eGridView.VersionName.ToString()].DefaultCellStyle = cs3;
+                dgHistory.Columns[eGridView.VersionName.ToString()].DefaultCellStyle = versionNameStyle;
                 dgHistory.Columns[eGridView.VersionName.ToString()].HeaderText = "Ver.";
                 dgHistory.Columns[eGridView.VersionName.ToString()].ReadOnly = true;
                 dgHistory.Columns[eGridView.VersionName.ToString()].Width = 100;
 
 
-                DataGridViewCellStyle cs4 = new DataGridViewCellStyle();
+                DataGridViewCellStyle descriptionStyle = new DataGridViewCellStyle();
 
-                cs4.Font = new Font("Courier New", 8.5F);
-                cs4.BackColor = System.Drawing.Color.LightGray;
-                cs4.WrapMode = DataGridViewTriState.True;
+                descriptionStyle.Font = new Font("Courier New", 8.5F);
+                descriptionStyle.BackColor = System.Drawing.Color.LightGray;
+                descriptionStyle.WrapMode = DataGridViewTriState.True;
 
 
                 // Find Column
-                dgHistory.Columns[eGridView.FullDescription.ToString()].DefaultCellStyle = cs4;
+                dgHistory.Columns[eGridView.FullDescription.ToString()].DefaultCellStyle = descriptionStyle;
                 dgHistory.Columns[eGridView.FullDescription.ToString()].HeaderText = "Description";
                 dgHistory.Columns[eGridView.FullDescription.ToString()].ReadOnly = true;
                 dgHistory.Columns[eGridView.FullDescription.ToString()].Width = 800;
@@ -719,7 +708,7 @@ namespace LanroTo
             dgHistory.CurrentCell = null;
             // Mono's DataGridView cannot hide the row at the binding position: move it to a row that stays shown.
             BindingManagerBase history = BindingContext[dgHistory.DataSource];
-            DataGridViewRow shown = dgHistory.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells[4].Value.ToString().ToLower().Contains(tbFind.Text.ToLower()));
+            DataGridViewRow shown = dgHistory.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells[(int)eGridView.FullDescription].Value.ToString().ToLower().Contains(tbFind.Text.ToLower()));
             if (shown != null)
             {
                 shown.Visible = true;
@@ -729,7 +718,7 @@ namespace LanroTo
             foreach (DataGridViewRow row in dgHistory.Rows)
             {
                 if (row.Index != history.Position)
-                    row.Visible = (row.Cells[4].Value.ToString().ToLower().Contains(tbFind.Text.ToLower()));
+                    row.Visible = (row.Cells[(int)eGridView.FullDescription].Value.ToString().ToLower().Contains(tbFind.Text.ToLower()));
             }
         }
 
@@ -1012,7 +1001,7 @@ namespace LanroTo
         {
             ChangeApplicationTab(eApplicationTabTypes.splashscreen_1);
             Refresh();
-            string[][] sr1 = services.RunSP("DRAREZA_GetAppVersionStatus_AN",
+            string[][] versionStatus = services.RunSP("DRAREZA_GetAppVersionStatus_AN",
                 new List<Services.sParm>()
                 {
                     new Services.sParm() {type=Services.RunSPTypes.INT32, forSP=Services.RunSPForSP.FORSP,name="APPLICATIONID",value=ConfigurationManager.AppSettings["ApplicationID"]},
@@ -1020,23 +1009,23 @@ namespace LanroTo
                 },
                 userID, "");
             // [state, latest version name, url, message]
-            if (sr1[0][0].StartsWith(_failed))
+            if (versionStatus[0][0].StartsWith(_failed))
             {
-                lbMessage.Text = sr1[0][0];
+                lbMessage.Text = versionStatus[0][0];
                 return;
             }
-            if (sr1[0][0] == "DENIED")
+            if (versionStatus[0][0] == "DENIED")
             {
                 ChangeApplicationTab(eApplicationTabTypes.versionDenied_2);
-                lbMessageResult.Text = sr1[0][3];
-                llMessage.Text = sr1[0][2];
-                llMessage.Tag = sr1[0][2];
+                lbMessageResult.Text = versionStatus[0][3];
+                llMessage.Text = versionStatus[0][2];
+                llMessage.Tag = versionStatus[0][2];
                 return;
             }
-            lbOptionsGeneralSystemInfo.Text = "Latest Version: " + sr1[0][1];
-            if (sr1[0][0] == "UPDATE")
+            lbOptionsGeneralSystemInfo.Text = "Latest Version: " + versionStatus[0][1];
+            if (versionStatus[0][0] == "UPDATE")
             {
-                optionalUpdateURL = sr1[0][2];
+                optionalUpdateURL = versionStatus[0][2];
                 pnUpdate.Visible = true;
             }
             ChangeApplicationTab(eApplicationTabTypes.web_0);
