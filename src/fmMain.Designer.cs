@@ -57,7 +57,7 @@ namespace LanroTo
             this.label5 = new System.Windows.Forms.Label();
             this.cbOptionsGeneralZoom = new System.Windows.Forms.ComboBox();
             this.label6 = new System.Windows.Forms.Label();
-            this.kpPreferencesOptionsHelpZoom = new System.Windows.Forms.PictureBox();
+            this.pbOptionsGeneralHelpZoom = new System.Windows.Forms.PictureBox();
             this.label9 = new System.Windows.Forms.Label();
             this.kpDownloads = new Krypton.Navigator.KryptonPage();
             this.panel5 = new System.Windows.Forms.Panel();
@@ -149,7 +149,7 @@ namespace LanroTo
             this.panel19.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbOptionsGeneralHelpRememberTabs)).BeginInit();
             this.panel3.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.kpPreferencesOptionsHelpZoom)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbOptionsGeneralHelpZoom)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.kpDownloads)).BeginInit();
             this.kpDownloads.SuspendLayout();
             this.panel5.SuspendLayout();
@@ -600,7 +600,7 @@ namespace LanroTo
             this.panel3.Controls.Add(this.label5);
             this.panel3.Controls.Add(this.cbOptionsGeneralZoom);
             this.panel3.Controls.Add(this.label6);
-            this.panel3.Controls.Add(this.kpPreferencesOptionsHelpZoom);
+            this.panel3.Controls.Add(this.pbOptionsGeneralHelpZoom);
             this.panel3.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel3.Location = new System.Drawing.Point(3, 3);
             this.panel3.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
@@ -685,18 +685,18 @@ namespace LanroTo
             this.label6.Text = "Zoom";
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // kpPreferencesOptionsHelpZoom
+            // pbOptionsGeneralHelpZoom
             // 
-            this.kpPreferencesOptionsHelpZoom.Dock = System.Windows.Forms.DockStyle.Left;
-            this.kpPreferencesOptionsHelpZoom.Image = global::LanroTo.Properties.Resources.help2;
-            this.kpPreferencesOptionsHelpZoom.Location = new System.Drawing.Point(3, 8);
-            this.kpPreferencesOptionsHelpZoom.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
-            this.kpPreferencesOptionsHelpZoom.Name = "kpPreferencesOptionsHelpZoom";
-            this.kpPreferencesOptionsHelpZoom.Size = new System.Drawing.Size(24, 25);
-            this.kpPreferencesOptionsHelpZoom.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.kpPreferencesOptionsHelpZoom.TabIndex = 3;
-            this.kpPreferencesOptionsHelpZoom.TabStop = false;
-            this.kpPreferencesOptionsHelpZoom.Click += new System.EventHandler(this.kpOptionsGeneralHelpZoom_Click);
+            this.pbOptionsGeneralHelpZoom.Dock = System.Windows.Forms.DockStyle.Left;
+            this.pbOptionsGeneralHelpZoom.Image = global::LanroTo.Properties.Resources.help2;
+            this.pbOptionsGeneralHelpZoom.Location = new System.Drawing.Point(3, 8);
+            this.pbOptionsGeneralHelpZoom.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
+            this.pbOptionsGeneralHelpZoom.Name = "pbOptionsGeneralHelpZoom";
+            this.pbOptionsGeneralHelpZoom.Size = new System.Drawing.Size(24, 25);
+            this.pbOptionsGeneralHelpZoom.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pbOptionsGeneralHelpZoom.TabIndex = 3;
+            this.pbOptionsGeneralHelpZoom.TabStop = false;
+            this.pbOptionsGeneralHelpZoom.Click += new System.EventHandler(this.pbOptionsGeneralHelpZoom_Click);
             // 
             // label9
             // 
@@ -1634,7 +1634,7 @@ namespace LanroTo
             this.panel19.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbOptionsGeneralHelpRememberTabs)).EndInit();
             this.panel3.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.kpPreferencesOptionsHelpZoom)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbOptionsGeneralHelpZoom)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.kpDownloads)).EndInit();
             this.kpDownloads.ResumeLayout(false);
             this.panel5.ResumeLayout(false);
@@ -1714,7 +1714,7 @@ namespace LanroTo
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.ComboBox cbOptionsGeneralZoom;
         private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.PictureBox kpPreferencesOptionsHelpZoom;
+        private System.Windows.Forms.PictureBox pbOptionsGeneralHelpZoom;
         private System.Windows.Forms.Label label9;
         private Krypton.Navigator.KryptonPage kpDownloads;
         private System.Windows.Forms.Panel panel5;

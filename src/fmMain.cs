@@ -776,7 +776,7 @@ namespace LanroTo
                 this.bnOptions.Image = Properties.Resources.moreBIG;
 
                 this.pbOptionsGeneralFeedback.Image = Properties.Resources.help2BIG;
-                this.kpPreferencesOptionsHelpZoom.Image = Properties.Resources.help2BIG;
+                this.pbOptionsGeneralHelpZoom.Image = Properties.Resources.help2BIG;
                 this.pbOptionsGeneralHelpRememberTabs.Image = Properties.Resources.help2BIG;
                 this.pbOptionsGeneralHelpRememberWindow.Image = Properties.Resources.help2BIG;
 
@@ -821,7 +821,7 @@ namespace LanroTo
                 this.bnOptions.Image = Properties.Resources.more;
 
                 this.pbOptionsGeneralFeedback.Image = Properties.Resources.help2;
-                this.kpPreferencesOptionsHelpZoom.Image = Properties.Resources.help2;
+                this.pbOptionsGeneralHelpZoom.Image = Properties.Resources.help2;
                 this.pbOptionsGeneralHelpRememberTabs.Image = Properties.Resources.help2;
                 this.pbOptionsGeneralHelpRememberWindow.Image = Properties.Resources.help2;
 
@@ -1259,7 +1259,7 @@ namespace LanroTo
             lsOptionsBookmarksChange.Items.Clear();
         }
 
-        private void kpOptionsGeneralHelpZoom_Click(object sender, EventArgs e)
+        private void pbOptionsGeneralHelpZoom_Click(object sender, EventArgs e)
         {
             ShowInfo(GetMessageFromTable(eMessages.helpZoom));
         }

@@ -98,7 +98,7 @@ namespace LanroTo.Tests
             {
                 h.Start();
                 h.Get<Button>("bnOptions").PerformClick();
-                string[] icons = { "kpPreferencesOptionsHelpZoom", "pbOptionsGeneralHelpRememberTabs", "pbOptionsGeneralHelpRememberWindow",
+                string[] icons = { "pbOptionsGeneralHelpZoom", "pbOptionsGeneralHelpRememberTabs", "pbOptionsGeneralHelpRememberWindow",
                     "pbOptionsGeneralFeedback", "pbOptionsDownloadsHelpDownloadsFolder", "pbOptionsDownloadsHelpDownloadsCacheSize", "pbOptionsPDFClearHelp" };
                 List<string> texts = icons.Select(icon => h.MessageOf(() => h.Call("InvokeOnClick", h.Get<PictureBox>(icon), System.EventArgs.Empty))).ToList();
                 Assert.StartsWith("Zoom:", texts[0]);
