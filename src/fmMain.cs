@@ -708,7 +708,8 @@ namespace LanroTo
             dgHistory.CurrentCell = null;
             // Mono's DataGridView cannot hide the row at the binding position: move it to a row that stays shown.
             BindingManagerBase history = BindingContext[dgHistory.DataSource];
-            DataGridViewRow shown = dgHistory.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells[(int)eGridView.FullDescription].Value.ToString().ToLower().Contains(tbFind.Text.ToLower()));
+            Func<DataGridViewRow, bool> matches = r => r.Cells[(int)eGridView.FullDescription].Value.ToString().ToLower().Contains(tbFind.Text.ToLower());
+            DataGridViewRow shown = dgHistory.Rows.Cast<DataGridViewRow>().FirstOrDefault(matches);
             if (shown != null)
             {
                 shown.Visible = true;
@@ -718,7 +719,7 @@ namespace LanroTo
             foreach (DataGridViewRow row in dgHistory.Rows)
             {
                 if (row.Index != history.Position)
-                    row.Visible = (row.Cells[(int)eGridView.FullDescription].Value.ToString().ToLower().Contains(tbFind.Text.ToLower()));
+                    row.Visible = matches(row);
             }
         }
 
